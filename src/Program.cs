@@ -9,14 +9,14 @@ namespace ConsoleApp1
             // 时间判断执行
             try
             {
-                System.DateTime times = System.DateTime.Now;
+                System.DateTime now = System.DateTime.Now;
                 // TimeOfDay is a TimeSpan, so "hh" gives the two-digit hour component from 00 to
                 // 23, not a 12-hour clock value.
-                string h = times.TimeOfDay.ToString("hh");
+                string h = now.TimeOfDay.ToString("hh");
                 string dir = System.IO.Directory.GetCurrentDirectory();
 
 
-                string date = times.Date.ToString("yyyyMMdd");
+                string date = now.Date.ToString("yyyyMMdd");
                 string inputdate = date + h;
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
                 process.StartInfo.WorkingDirectory = dir;
